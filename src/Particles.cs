@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty behaviour, so attaching it adds no logic.
+/// </summary>
+public class Particles : MonoBehaviour
+{
+
+}
