@@ -44,9 +44,9 @@ public class RemainingTime : MonoBehaviour
 	// Use this for initialization
 	void Start ()
 	{
-        Heyzap.HeyzapAds.start("YOUR_HEYZAP_PUBLISHER_ID", Heyzap.HeyzapAds.FLAG_NO_OPTIONS);
-        Heyzap.HZVideoAd.fetch();
-        Heyzap.HZInterstitialAd.fetch();
+        Heyzap.HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", Heyzap.HeyzapAds.FLAG_NO_OPTIONS);
+        Heyzap.HZVideoAd.Fetch();
+        Heyzap.HZInterstitialAd.Fetch();
         // Font scale comes from screen width: 1280 px gives 2.56, so the font size is 76.
         differences = Screen.width / 5f / 100f;
         GetComponent<GUIText>().fontSize = (int)(30 * differences);
@@ -108,15 +108,15 @@ public class RemainingTime : MonoBehaviour
             // neither ad is ready, this retries on the next OnGUI call.
             if (OnlyOnce == true)
             {
-                if (Heyzap.HZVideoAd.isAvailable() == true)
+                if (Heyzap.HZVideoAd.IsAvailable() == true)
                 {
 
-                    Heyzap.HZVideoAd.show();
+                    Heyzap.HZVideoAd.Show();
                     OnlyOnce = false;
                 }
-                else if (Heyzap.HZInterstitialAd.isAvailable() == true)
+                else if (Heyzap.HZInterstitialAd.IsAvailable() == true)
                 {
-                    Heyzap.HZInterstitialAd.show();
+                    Heyzap.HZInterstitialAd.Show();
                     OnlyOnce = false;
                 }
             }

@@ -1,0 +1,24 @@
+// Shared part of the ad-service stand-ins (AdMob, Heyzap, StartApp, Vungle, Unity Ads): the services
+// themselves are not rebuilt. An ad is there only once it was loaded, and showing it uses it up; each ad or
+// banner shown prints one line.
+using System;
+using System.Collections.Generic;
+
+public static class AdServices
+{
+    static readonly HashSet<string> loaded = new HashSet<string>();
+
+    /// <summary>Forgets every loaded ad, as on a fresh start of the app.</summary>
+    public static void Reset() { loaded.Clear(); }
+
+    internal static void Load(string ad) { loaded.Add(ad); }
+
+    internal static bool IsLoaded(string ad) { return loaded.Contains(ad); }
+
+    internal static void Show(string ad)
+    {
+        if (loaded.Remove(ad)) Console.WriteLine("[ad] " + ad);
+    }
+
+    internal static void Banner(string banner) { Console.WriteLine("[banner] " + banner); }
+}
