@@ -58,6 +58,7 @@ public class leveComplete : MonoBehaviour {
 			Cam1.SetActive (true);
 			Setting.SetActive (false);
 			LevelcompParticle.SetActive (true);
+			PlayerPrefs.SetInt ("Level" + (PlayerPrefs.GetInt ("Level") + 1), 1);
 			Invoke ("show", 6);
 			showgui = false;
 		}

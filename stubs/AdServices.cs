@@ -1,15 +1,20 @@
 // Shared part of the ad-service stand-ins (AdMob, Heyzap, StartApp, Vungle, Unity Ads): the services
-// themselves are not rebuilt. An ad is there only once it was loaded, and showing it uses it up; each ad or
-// banner shown prints one line.
+// themselves are not rebuilt. An ad is there only once it was loaded, and showing it uses it up; each ad shown
+// and each change of banner prints one line.
 using System;
 using System.Collections.Generic;
 
 public static class AdServices
 {
     static readonly HashSet<string> loaded = new HashSet<string>();
+    static string banner;
 
     /// <summary>Forgets every loaded ad, as on a fresh start of the app.</summary>
-    public static void Reset() { loaded.Clear(); }
+    public static void Reset()
+    {
+        loaded.Clear();
+        banner = null;
+    }
 
     internal static void Load(string ad) { loaded.Add(ad); }
 
@@ -20,5 +25,9 @@ public static class AdServices
         if (loaded.Remove(ad)) Console.WriteLine("[ad] " + ad);
     }
 
-    internal static void Banner(string banner) { Console.WriteLine("[banner] " + banner); }
+    internal static void Banner(string shown)
+    {
+        if (shown != banner) Console.WriteLine("[banner] " + shown);
+        banner = shown;
+    }
 }
