@@ -129,13 +129,19 @@ public class LevelSelectionTests : GameTest
 
 public class SelectionCodeTests : GameTest
 {
-    [Fact]
-    public void OnlyTheSavedLevelIsShown()
+    /// <summary>With the level selection's camera hidden, so that only SelectionCode sets the volume.</summary>
+    void StartWithSavedLevel(int level)
     {
-        Start("Environments", "set Level 3");
+        Start("Environments", "set Level " + level);
         Scenes.Get("Camera1").SetActive(false);
         AudioListener.volume = 0;
         Play("wait 0.1");
+    }
+
+    [Fact]
+    public void OnlyTheSavedLevelIsShown()
+    {
+        StartWithSavedLevel(3);
         Assert.Equal(new[] { 3 }, Enumerable.Range(1, 12).Where(n => Active("Lev" + n)));
         Assert.Equal(1, AudioListener.volume);
     }
@@ -143,10 +149,7 @@ public class SelectionCodeTests : GameTest
     [Fact]
     public void ALevelPastTwelveChangesNothing()
     {
-        Start("Environments", "set Level 13");
-        Scenes.Get("Camera1").SetActive(false);
-        AudioListener.volume = 0;
-        Play("wait 0.1");
+        StartWithSavedLevel(13);
         Assert.All(Enumerable.Range(1, 12), n => Assert.True(Active("Lev" + n)));
         Assert.Equal(0, AudioListener.volume);
     }
