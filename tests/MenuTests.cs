@@ -66,14 +66,17 @@ public class MainMenuTests : GameTest
         Assert.True(Engine.Quitting);
     }
 
-    [Fact]
-    public void QuitShowsTheFirstAdThereOnlyOnce()
+    [Theory]
+    [InlineData(true, "[ad] Vungle YOUR_VUNGLE_PLACEMENT_ID")]
+    [InlineData(false, "[ad] Unity Ads video")]
+    public void QuitShowsTheFirstAdThereOnlyOnce(bool vungle, string ad)
     {
         Start("MainMenu");
+        if (vungle) Vungle.loadAd("YOUR_VUNGLE_PLACEMENT_ID");
         Advertisement.Initialize("game");
         HZInterstitialAd.Fetch();
         Play("press MainMenuCode.quit", "press MainMenuCode.quit");
-        Assert.Equal(new[] { "[ad] Unity Ads video" }, Ads);
+        Assert.Equal(new[] { ad }, Ads);
     }
 }
 
