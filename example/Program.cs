@@ -37,7 +37,8 @@ public static class Program
                 Engine.Frame(Frame);
                 break;
             case "press":
-                Engine.Frame(Frame, () => Press(arg.Split('.')[0], arg.Split('.')[1], words.Skip(2).Select(w => (object)int.Parse(w)).ToArray()));
+                string[] call = arg.Split('.');
+                Engine.Frame(Frame, () => Press(call[0], call[1], words.Skip(2).Select(w => (object)int.Parse(w)).ToArray()));
                 break;
             case "enter":
                 Engine.Frame(Frame, () => Engine.Trigger(Holder(arg).gameObject, Scenes.Get("Suzuki").GetComponent<Collider>()));
@@ -46,7 +47,7 @@ public static class Program
                 PlayerPrefs.SetInt(arg, int.Parse(words[2]));
                 break;
             case "show":
-                GameObject shown = Engine.Objects.FirstOrDefault(o => o.name == arg);
+                GameObject shown = arg == null ? null : Engine.Objects.FirstOrDefault(o => o.name == arg);
                 if (arg == null) ShowScene(); else if (shown == null) Console.WriteLine("no object " + arg); else ShowObject(shown);
                 break;
             default:
