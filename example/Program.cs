@@ -17,7 +17,10 @@ public static class Program
         Scenes.Start("Loading");
         string line;
         while (!Engine.Quitting && (line = Console.ReadLine()) != null)
-            Run(line);
+        {
+            try { Run(line); }
+            catch (Exception e) { Console.WriteLine(line + ": " + e.Message); }
+        }
     }
 
     public static void Run(string line)
