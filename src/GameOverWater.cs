@@ -78,6 +78,7 @@ public class GameOverWater : MonoBehaviour
 				this.pause.SetActive(true);
 				this.Setting.SetActive(true);
 				this.Suzuki.SetActive(true);
+				AudioListener.volume = 1f;
 				Application.LoadLevel("MainMenu");
 			}
 		}

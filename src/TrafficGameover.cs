@@ -142,6 +142,7 @@ public class TrafficGameover : MonoBehaviour
 				rccCamera.SetActive(true);
                 pause.SetActive(true);
                 Setting.SetActive(true);
+                AudioListener.volume = 1;
                 #else
             #endif
 				Suzuki.SetActive(true);

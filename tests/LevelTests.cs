@@ -30,13 +30,15 @@ public class LevelTests : GameTest
     [InlineData("GameOverWater", 0.2, "No", "MainMenu", 2)]
     [InlineData("RemainingTime", 1.1, "Yes", "Environments", 1)]
     [InlineData("RemainingTime", 1.1, "No", "Loading", 2)]
-    public void APanelsButtonsLoadTheirScene(string script, double wait, string button, string scene, int restart)
+    public void APanelsButtonsLoadTheirSceneWithTheSoundOn(string script, double wait, string button, string scene, int restart)
     {
         Start("Environments", "set Restart 2");
         if (script == "RemainingTime") Script<RemainingTime>().Seconds = 1;
         Play("wait 0.1", "enter " + script, "wait " + wait, "click " + button);
         Assert.Equal(scene, Application.loadedLevelName);
         Assert.Equal(restart, PlayerPrefs.GetInt("Restart"));
+        Play("wait 0.1");
+        Assert.Equal(1, AudioListener.volume);
     }
 
     [Fact]
