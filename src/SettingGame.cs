@@ -69,11 +69,11 @@ public class SettingGame : MonoBehaviour
 		{
 			#if UNITY_ANDROID
 			rccmainCamera.SetActive(true);
-            cars.SetActive(true);
             #else
             #endif
 			AudioSource.PlayClipAtPoint(Click, gameObject.transform.position);
             Pause.SetActive(true);
+            cars.SetActive(true);
             settingpannel.SetActive(false);
             setting.SetActive(true);
 			car1.GetComponent<RCCCarControllerV2>().steeringWheelControl = true;
