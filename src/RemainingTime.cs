@@ -65,11 +65,11 @@ public class RemainingTime : MonoBehaviour
 		//this updates the time every second
 		at += Time.deltaTime;
         // The reset drops any fraction past 1, so each tick takes at least one full second.
-        if (at >= 1)
+        if (at >= 1 && Seconds > 0)
 		{
+			Seconds--; 
 			//we print the time to the GameObject this script is attached to
 			GetComponent<GUIText>().text = formateTime();
-			Seconds--; 
 			//reset the time in the timer
             at = 0;
 		}

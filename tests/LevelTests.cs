@@ -74,7 +74,7 @@ public class LevelTests : GameTest
         GUIText text = Scenes.Get("rem").GetComponent<GUIText>();
         timer.Seconds = 75;
         Play("wait 1.1");
-        Assert.Equal("01:15", text.text);
+        Assert.Equal("01:14", text.text);
         Assert.Equal(Color.white, text.color);
         timer.Seconds = 59;
         Play("wait 0.1");
