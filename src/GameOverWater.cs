@@ -49,9 +49,9 @@ public class GameOverWater : MonoBehaviour
 	private void OnGUI()
 	{
 		// Scales GUI from the 1280x800 layout, e.g. 1920x1200 gives 1.5 on both axes.
-		float num = (float)Screen.width / this.native_width;
-		float num2 = (float)Screen.height / this.native_height;
-		GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(num, num2, 1f));
+		float ScaleX = Screen.width / this.native_width;
+		float ScaleY = Screen.height / this.native_height;
+		GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(ScaleX, ScaleY, 1f));
 		if (this.showgui)
 		{
 			GUI.Box(this.BackGroundR, string.Empty, this.BackGround);
