@@ -19,7 +19,7 @@ public class RemainingTime : MonoBehaviour
 	public AudioClip Click;
 	
 	public float at;
-    float differences;
+    float fontScale;
 	
 	public static bool OnlyOnce = false;
 	public bool showgui;
@@ -48,8 +48,8 @@ public class RemainingTime : MonoBehaviour
         Heyzap.HZVideoAd.Fetch();
         Heyzap.HZInterstitialAd.Fetch();
         // Font scale comes from screen width: 1280 px gives 2.56, so the font size is 76.
-        differences = Screen.width / 5f / 100f;
-        GetComponent<GUIText>().fontSize = (int)(30 * differences);
+        fontScale = Screen.width / 5f / 100f;
+        GetComponent<GUIText>().fontSize = (int)(30 * fontScale);
 	}
 	
 	// Update is called once per frame
